@@ -299,7 +299,8 @@ namespace FontEncoder
                         if (dataReader.Name.Equals("file"))
                         {
                             // The file name is used exactly as written, so a relative name is
-                            // resolved against the process working directory.
+                            // resolved against the working directory, which Generate sets to the
+                            // font file's folder.
                             bitmapPageCurrent[numPages] = new Bitmap(Image.FromFile(dataReader.Value));
                             imageFile[numPages] = dataReader.Value;
                             numPages++;
@@ -770,11 +771,14 @@ namespace FontEncoder
                 MessageBox.Show("Invalid file extension", "Data File Load Error");
             }
 
-            // defines the current drive the process needs
+            // defines the current folder the process needs: page files named in the font resolve there
             try
             {
-                // With no backslash, LastIndexOf returns -1 and root becomes "".
-                root = textBox1.Text.Substring(0, textBox1.Text.LastIndexOf('\\') + 1);
+                // With no folder in the name, LastIndexOf returns -1, root becomes "" and the working
+                // folder stays as it is.
+                root = textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                if (root != "")
+                    Directory.SetCurrentDirectory(root);
             }
             catch (Exception)
             { }
