@@ -78,7 +78,7 @@ namespace FontEncoder
             else
             {
                 //Extracting out the name
-                baseName = textBox3.Text.Substring(textBox3.Text.LastIndexOf('\\') + 1); 
+                baseName = Path.GetFileName(textBox3.Text); 
                 //Delete the existing file
                 File.Delete(textBox3.Text + ".h");
                 //Create a new file
@@ -122,7 +122,7 @@ namespace FontEncoder
             }
             else
             {
-                baseName = textBox3.Text.Substring(textBox3.Text.LastIndexOf('\\') + 1); //Extracting out the name
+                baseName = Path.GetFileName(textBox3.Text); //Extracting out the name
                 //Delete the existing file
                 File.Delete(textBox3.Text + ".c");
                 //Create a new file
