@@ -52,7 +52,7 @@ namespace FontEncoder
             // open the font input file
             try
             {
-                dataReader = new XmlTextReader(textBox1.Text);
+                dataReader = new XmlTextReader(File.OpenRead(textBox1.Text));
                 // No resolver, so DTD or external references in the font file are not fetched
                 // while reading.
                 dataReader.XmlResolver = null;
