@@ -298,10 +298,8 @@ namespace FontEncoder
                     {
                         if (dataReader.Name.Equals("file"))
                         {
-                            // The file name is used exactly as written, so a relative name is
-                            // resolved against the working directory, which Generate sets to the
-                            // font file's folder.
-                            bitmapPageCurrent[numPages] = new Bitmap(Image.FromFile(dataReader.Value));
+                            // A relative file name is resolved against the font file's folder (root).
+                            bitmapPageCurrent[numPages] = new Bitmap(Image.FromFile(Path.Combine(root, dataReader.Value)));
                             imageFile[numPages] = dataReader.Value;
                             numPages++;
                         }
@@ -417,8 +415,10 @@ namespace FontEncoder
                             {
                                 for (y = 0; y < height; y++)
                                 {
-                                    //Extract the specific characters, taking into account the offsets
-                                    bitmapChar.SetPixel((x + xOffset), (y + yOffset), bitmapPageCurrent[currentPage].GetPixel(x + posX, y + posY));
+                                    //Extract the specific characters, taking into account the offsets;
+                                    // rows above or below the heightBase-tall cell are cut
+                                    if ((y + yOffset) >= 0 && (y + yOffset) < heightBase)
+                                        bitmapChar.SetPixel((x + xOffset), (y + yOffset), bitmapPageCurrent[currentPage].GetPixel(x + posX, y + posY));
                                 }
                             }
                             // copy and shift the temp image 1 pixel to the right
@@ -771,14 +771,12 @@ namespace FontEncoder
                 MessageBox.Show("Invalid file extension", "Data File Load Error");
             }
 
-            // defines the current folder the process needs: page files named in the font resolve there
+            // defines the folder that page files named in the font resolve against
             try
             {
-                // With no folder in the name, LastIndexOf returns -1, root becomes "" and the working
-                // folder stays as it is.
+                // With no folder in the name, LastIndexOf returns -1, root becomes "" and page files
+                // resolve against the working folder.
                 root = textBox1.Text.Substring(0, textBox1.Text.LastIndexOf(Path.DirectorySeparatorChar) + 1);
-                if (root != "")
-                    Directory.SetCurrentDirectory(root);
             }
             catch (Exception)
             { }

@@ -162,9 +162,10 @@ namespace FontEncoder.Tests
         [Fact]
         public void GenerateWritesHeaderAndSource()
         {
-            // The page file is named without a folder, and the working folder is elsewhere.
+            // The page file is named without a folder, and the font is named from another folder.
             Directory.SetCurrentDirectory(Path.GetTempPath());
-            Font(65);
+            string font = Font(65);
+            Get<TextBox>("textBox1").Text = Path.Combine(Path.GetFileName(dir), "font.fnt");
             string source = Generate();
             string header = File.ReadAllText(Path.Combine(dir, "F.h"));
             Assert.Contains("#ifndef _F_H_", header);
@@ -175,6 +176,9 @@ namespace FontEncoder.Tests
                 + "    NULL_PTR," + nl + "    FONT_8BPP," + nl + "    NULL_PTR," + nl + "};", source);
             Assert.Contains("const uint8_t F_FontBitmapChar65[] = " + nl + "{" + nl + "    0xF0,0x30,0x80,0x40," + nl + "};", source);
             Assert.Contains("    {4, F_FontBitmapChar65},", source);
+            // A glyph row below the cell, as a descender's can be, is cut.
+            File.WriteAllText(font, File.ReadAllText(font).Replace("yoffset=\"0\"", "yoffset=\"1\""));
+            Assert.Contains("F_FontBitmapChar65[] = " + nl + "{" + nl + "    0x00,0x00,0x00,0x00," + nl, Generate());
         }
 
         [Theory]
