@@ -298,8 +298,10 @@ namespace FontEncoder
                     {
                         if (dataReader.Name.Equals("file"))
                         {
-                            // A relative file name is resolved against the font file's folder (root).
-                            bitmapPageCurrent[numPages] = new Bitmap(Image.FromFile(Path.Combine(root, dataReader.Value)));
+                            // A relative file name is resolved against the font file's folder
+                            // (root). The page is copied, so the image file is not held open.
+                            using (Image page = Image.FromFile(Path.Combine(root, dataReader.Value)))
+                                bitmapPageCurrent[numPages] = new Bitmap(page);
                             imageFile[numPages] = dataReader.Value;
                             numPages++;
                         }
@@ -316,6 +318,8 @@ namespace FontEncoder
                     if (glyphId < 0)
                     {
                         MessageBox.Show("A glyph ID is equal to -1", "Error");
+                        dataReader.Close();
+                        myFile.Close();
                         return;
                     }
                     // Ids index the 65536-entry table, which matches the uint16_t parameter of the
