@@ -8,13 +8,12 @@ namespace FontEncoder
 {
     public partial class Form1 : Form
     {
-        // this flags control loading status
-        private bool LoadDataCvsOk;
+        // this flag controls loading status
         /// <summary>
         /// Set by the Generate and Select File handlers; generation only runs while the input path
         /// ends in ".fnt".
         /// </summary>
-        private bool LoadImageOk;
+        private bool LoadDataFileOk;
         // current root path for the app
         private string root = "";
 
@@ -763,15 +762,15 @@ namespace FontEncoder
                 // range for short inputs.
                 if (textBox1.Text.ToLower().Substring(textBox1.Text.Length - 4) != ".fnt")
                 {
-                    LoadDataCvsOk = false;
+                    LoadDataFileOk = false;
                     MessageBox.Show("Invalid file extension", "Data File Load Error");
                 }
                 else
-                    LoadDataCvsOk = true;
+                    LoadDataFileOk = true;
             }
             else
             {
-                LoadDataCvsOk = false;
+                LoadDataFileOk = false;
                 MessageBox.Show("Invalid file extension", "Data File Load Error");
             }
 
@@ -785,7 +784,7 @@ namespace FontEncoder
             catch (Exception)
             { }
             
-            if (LoadDataCvsOk)
+            if (LoadDataFileOk)
             {
                 generateFiles();
             }
@@ -811,7 +810,7 @@ namespace FontEncoder
             //Select the data file
             OpenFileDialog dlg1 = new OpenFileDialog();
             string aux;
-            LoadDataCvsOk = true;
+            LoadDataFileOk = true;
             dlg1.Title = "Select a data file";
 
             aux = dlg1.ShowDialog() == DialogResult.OK ? dlg1.FileName : null;
@@ -821,7 +820,7 @@ namespace FontEncoder
                 // A rejected choice leaves the previous path in the text box.
                 if (aux.ToLower().Substring(aux.Length - 4) != ".fnt")
                 {
-                    LoadDataCvsOk = false;
+                    LoadDataFileOk = false;
                     MessageBox.Show("Invalid file extension", "Data File Load Error");
                 }
                 else
