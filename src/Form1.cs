@@ -45,7 +45,6 @@ namespace FontEncoder
             //read the data file
             string baseName;
             StreamWriter myFile;
-            bool open_ok = true;
             XmlTextReader dataReader = null;
 
             // open the font input file
@@ -58,7 +57,6 @@ namespace FontEncoder
             }
             catch (Exception)
             {
-                open_ok = false;
                 MessageBox.Show("Cannot open the file", "File Access");
                 return;
             }
@@ -192,7 +190,7 @@ namespace FontEncoder
             bool[] usedLists = new bool[0xFFFF + 1];
             string[] imageFile = new String[10];
             int aux;
-            int offsetAux, offsetAux2, pixelData, pixelDataAux;
+            int offsetAux, offsetAux2, pixelData;
             int temporalDataStorage;
             int smallestAdvance, None8BPP;
             baseGlyphs = "const Font_GlyphType " + baseName + "_FontGlyphSet[] = " + Environment.NewLine + "{"
@@ -450,7 +448,7 @@ namespace FontEncoder
                         {
                             // Only the blue channel is read as intensity. Red, green and alpha are
                             // ignored.
-                            pixelData = Convert.ToInt32(bitmapChar.GetPixel(x, y).B);
+                            pixelData = bitmapChar.GetPixel(x, y).B;
                             // Define output value for 8bits per pixel
                             if ((bitsPerPixel) == 8)
                             {
@@ -516,7 +514,7 @@ namespace FontEncoder
                     myFile.WriteLine("");
                     myFile.WriteLine("");
                     // append the header & offset values to the master glyph set
-                    baseGlyphs += "    {" + xAdvance + ", " + baseName + "_FontBitmapChar" + glyphId.ToString() + "}," + Environment.NewLine;
+                    baseGlyphs += "    {" + xAdvance + ", " + baseName + "_FontBitmapChar" + glyphId + "}," + Environment.NewLine;
 
                     // append the master kerning data set
                     baseKerning +=
@@ -537,7 +535,7 @@ namespace FontEncoder
                             myFile.Write("    ");
                             for (x = 0; x < (xAdvance + 1); x++)
                             {
-                                pixelData = Convert.ToInt32(bitmapCharShifted.GetPixel(x, y).B);
+                                pixelData = bitmapCharShifted.GetPixel(x, y).B;
                                 // Define output value for 8bits per pixel
                                 if ((bitsPerPixel) == 8)
                                 {
@@ -625,7 +623,6 @@ namespace FontEncoder
             offsetAux = 0;
             offsetAux2 = 0;
             pixelData = 0;
-            pixelDataAux = 0;
             // trough the glyph usage array
             for (aux = 0; aux < (0xFFFF + 1); aux++)
             {
@@ -674,8 +671,7 @@ namespace FontEncoder
                             // The offset is the first id minus its glyph index. Example: a run
                             // starting at id 65 with 3 glyphs before it gives unicodeChar - 62.
                             myFile.WriteLine("        glyphIndex = unicodeChar - " + (offsetAux2 - pixelData) + "u;");
-                            pixelDataAux = (glyphId - offsetAux2 + 1);
-                            pixelData += pixelDataAux;
+                            pixelData += glyphId - offsetAux2 + 1;
                             myFile.WriteLine("    }");
                         }
                         offsetAux = 0;
@@ -714,8 +710,7 @@ namespace FontEncoder
                                              "u) )");
                             myFile.WriteLine("    {");
                             myFile.WriteLine("        glyphIndex = unicodeChar - " + (offsetAux2 - pixelData) + "u;");
-                            pixelDataAux = (glyphId - offsetAux2 + 1);
-                            pixelData += pixelDataAux;
+                            pixelData += glyphId - offsetAux2 + 1;
                             myFile.WriteLine("    }");
                         }
                         offsetAux = 0;
