@@ -164,7 +164,7 @@ namespace FontEncoder
 
             int numPages = 0;
             int currentPage = 0;
-            Bitmap[] bitmapPageCurrent = new Bitmap[1];
+            Bitmap[] bitmapPages = new Bitmap[1];
             Bitmap bitmapChar = null;
             Bitmap bitmapCharShifted = null;
             int glyphId; // temporary storage for glyph identification number
@@ -187,12 +187,12 @@ namespace FontEncoder
             string baseKerning;
             // One flag per 16-bit code point, set for each glyph id read. This array alone decides
             // the ranges in the generated _Map function.
-            bool[] usedLists = new bool[0xFFFF + 1];
+            bool[] usedIds = new bool[0xFFFF + 1];
             string[] imageFile = new String[10];
             int aux;
             int offsetAux, offsetAux2, pixelData;
-            int temporalDataStorage;
-            int smallestAdvance, None8BPP;
+            int packedByte;
+            int firstRunStart, prefixNibble;
             baseGlyphs = "const Font_GlyphType " + baseName + "_FontGlyphSet[] = " + Environment.NewLine + "{"
                          + Environment.NewLine;
             shiftGlyphs = "const Font_GlyphType " + baseName + "_FontGlyphSetShift[] = " + Environment.NewLine + "{"
@@ -201,7 +201,7 @@ namespace FontEncoder
                           + Environment.NewLine;
             for (aux = 0; aux < (0xFFFF + 1); aux++)
             {
-                usedLists[aux] = false;
+                usedIds[aux] = false;
             }
             currentPage = 0;
             // Stays 0 until the info size attribute is read. Glyph packing divides 8 by it, so
@@ -282,7 +282,7 @@ namespace FontEncoder
                             // document order, not by their id attribute.
                             numPages = Convert.ToInt32(dataReader.Value);
                             imageFile = new String[numPages];
-                            bitmapPageCurrent = new Bitmap[numPages];
+                            bitmapPages = new Bitmap[numPages];
                             numPages = 0;
                         }
                     }
@@ -298,7 +298,7 @@ namespace FontEncoder
                             // A relative file name is resolved against the font file's folder
                             // (root). The page is copied, so the image file is not held open.
                             using (Image page = Image.FromFile(Path.Combine(root, dataReader.Value)))
-                                bitmapPageCurrent[numPages] = new Bitmap(page);
+                                bitmapPages[numPages] = new Bitmap(page);
                             imageFile[numPages] = dataReader.Value;
                             numPages++;
                         }
@@ -321,7 +321,7 @@ namespace FontEncoder
                     }
                     // Ids index the 65536-entry table, which matches the uint16_t parameter of the
                     // generated map function.
-                    usedLists[glyphId] = true;
+                    usedIds[glyphId] = true;
                     // start the glyph data output
                     myFile.WriteLine("const uint8_t " + baseName + "_FontBitmapChar" + dataReader.Value + "[] = ");
                     myFile.WriteLine("{");
@@ -419,7 +419,7 @@ namespace FontEncoder
                                     //Extract the specific characters, taking into account the offsets;
                                     // rows above or below the heightBase-tall cell are cut
                                     if ((y + yOffset) >= 0 && (y + yOffset) < heightBase)
-                                        bitmapChar.SetPixel((x + xOffset), (y + yOffset), bitmapPageCurrent[currentPage].GetPixel(x + posX, y + posY));
+                                        bitmapChar.SetPixel((x + xOffset), (y + yOffset), bitmapPages[currentPage].GetPixel(x + posX, y + posY));
                                 }
                             }
                             // copy and shift the temp image 1 pixel to the right
@@ -437,7 +437,7 @@ namespace FontEncoder
 
                     // output the character glyph data
                     pixelData = 0;
-                    temporalDataStorage = 0;
+                    packedByte = 0;
                     // Counts the pixel slots left in the current byte: 1 at 8bpp, 2 at 4bpp, 4 at
                     // 2bpp and 8 at 1bpp.
                     offsetAux2 = (8 / (bitsPerPixel));
@@ -452,15 +452,15 @@ namespace FontEncoder
                             // Define output value for 8bits per pixel
                             if ((bitsPerPixel) == 8)
                             {
-                                temporalDataStorage = pixelData;
+                                packedByte = pixelData;
                                 // special mode output format
                                 if (radioButton3.Checked)
                                 {
                                     // The list runs from 0xF down to 0x0, so 0xF minus the index
                                     // is the value shown. Example: "0xD" and a pixel of 0xB7 give
                                     // 0xDB.
-                                    None8BPP = (0xF - comboBox1.SelectedIndex);
-                                    temporalDataStorage = (None8BPP << 4) | (pixelData >> 4);
+                                    prefixNibble = (0xF - comboBox1.SelectedIndex);
+                                    packedByte = (prefixNibble << 4) | (pixelData >> 4);
                                 }
                             }
                             // 4bits per pixel
@@ -470,26 +470,26 @@ namespace FontEncoder
                                 // The first pixel of each byte lands in the low bits. Example at
                                 // 4bpp: pixels 0xF0 then 0x30 give 0x3F. At 2bpp the shifts are 0,
                                 // 2, 4 and 6, and at 1bpp the leftmost pixel is bit 0.
-                                temporalDataStorage |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 4));
+                                packedByte |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 4));
                             }
                             // 2bits per pixel
                             if ((bitsPerPixel) == 2)
                             {
                                 pixelData >>= 6;
-                                temporalDataStorage |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 2));
+                                packedByte |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 2));
                             }
                             //1bit per pixel
                             if ((bitsPerPixel) == 1)
                             {
                                 pixelData >>= 7;
-                                temporalDataStorage |= (pixelData << ((8 / (bitsPerPixel)) - offsetAux2));
+                                packedByte |= (pixelData << ((8 / (bitsPerPixel)) - offsetAux2));
                             }
                             offsetAux2--;
                             if (offsetAux2 == 0)
                             {
                                 // output it to the file
-                                myFile.Write("0x" + temporalDataStorage.ToString("X2") + ",");
-                                temporalDataStorage = 0;
+                                myFile.Write("0x" + packedByte.ToString("X2") + ",");
+                                packedByte = 0;
 
                                 // reset the temp var
                                 offsetAux2 = (8 / (bitsPerPixel));
@@ -500,8 +500,8 @@ namespace FontEncoder
                         if (offsetAux2 != (8 / (bitsPerPixel)))
                         {
                             // write the remainder of bits out and advance the index
-                            myFile.Write("0x" + temporalDataStorage.ToString("X2") + ",");
-                            temporalDataStorage = 0;
+                            myFile.Write("0x" + packedByte.ToString("X2") + ",");
+                            packedByte = 0;
 
                             // reset the temp var
                             offsetAux2 = (8 / (bitsPerPixel));
@@ -528,7 +528,7 @@ namespace FontEncoder
                         myFile.WriteLine("{");
 
                         pixelData = 0;
-                        temporalDataStorage = 0;
+                        packedByte = 0;
                         offsetAux2 = (8 / (bitsPerPixel));
                         for (y = 0; y < heightBase; y++)
                         {
@@ -539,32 +539,32 @@ namespace FontEncoder
                                 // Define output value for 8bits per pixel
                                 if ((bitsPerPixel) == 8)
                                 {
-                                    temporalDataStorage = pixelData;
+                                    packedByte = pixelData;
                                 }
                                 // 4bits per pixel
                                 if ((bitsPerPixel) == 4)
                                 {
                                     pixelData >>= 4;
-                                    temporalDataStorage |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 4));
+                                    packedByte |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 4));
                                 }
                                 // 2bits per pixel
                                 if ((bitsPerPixel) == 2)
                                 {
                                     pixelData >>= 6;
-                                    temporalDataStorage |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 2));
+                                    packedByte |= (pixelData << (((8 / (bitsPerPixel)) - offsetAux2) * 2));
                                 }
                                 //1bit per pixel
                                 if ((bitsPerPixel) == 1)
                                 {
                                     pixelData >>= 7;
-                                    temporalDataStorage |= (pixelData << ((8 / (bitsPerPixel)) - offsetAux2));
+                                    packedByte |= (pixelData << ((8 / (bitsPerPixel)) - offsetAux2));
                                 }
                                 offsetAux2--;
                                 if (offsetAux2 == 0)
                                 {
                                     // output it to the file
-                                    myFile.Write("0x" + temporalDataStorage.ToString("X2") + ",");
-                                    temporalDataStorage = 0;
+                                    myFile.Write("0x" + packedByte.ToString("X2") + ",");
+                                    packedByte = 0;
 
                                     // reset the temp var
                                     offsetAux2 = (8 / (bitsPerPixel));
@@ -573,8 +573,8 @@ namespace FontEncoder
                             if (offsetAux2 != (8 / (bitsPerPixel)))
                             {
                                 // write the remainder of bits out and advance the index
-                                myFile.Write("0x" + temporalDataStorage.ToString("X2") + ",");
-                                temporalDataStorage = 0;
+                                myFile.Write("0x" + packedByte.ToString("X2") + ",");
+                                packedByte = 0;
 
                                 // reset the temp var
                                 offsetAux2 = (8 / (bitsPerPixel));
@@ -615,9 +615,9 @@ namespace FontEncoder
             myFile.WriteLine("    uint16_t glyphIndex;");
             // Scan state: offsetAux is 0 for no open run, 1 for a single id and 2 for two or more
             // ids. offsetAux2 is the first id of the run. pixelData is the glyph index of that
-            // first id, which is the count of ids before it. smallestAdvance stays -1 until the
+            // first id, which is the count of ids before it. firstRunStart stays -1 until the
             // first "if" is written.
-            smallestAdvance = -1;
+            firstRunStart = -1;
             aux = 0;
             glyphId = 0;
             offsetAux = 0;
@@ -627,7 +627,7 @@ namespace FontEncoder
             for (aux = 0; aux < (0xFFFF + 1); aux++)
             {
                 // is used, just by check the glyph index, only concerns if it is used or not
-                if (usedLists[aux])
+                if (usedIds[aux])
                 {
                     if (offsetAux == 0)
                     {
@@ -643,9 +643,9 @@ namespace FontEncoder
                     {
                         glyphId = aux;
                         // check for the smallest value
-                        if (smallestAdvance == -1)
+                        if (firstRunStart == -1)
                         {
-                            smallestAdvance = offsetAux2;
+                            firstRunStart = offsetAux2;
                             myFile.Write("    if");
                         }
                         else
@@ -684,9 +684,9 @@ namespace FontEncoder
                     {
                         // A run ends at the first unused id, so its last id is the one before.
                         glyphId = aux - 1;
-                        if (smallestAdvance == -1)
+                        if (firstRunStart == -1)
                         {
-                            smallestAdvance = offsetAux2;
+                            firstRunStart = offsetAux2;
                             myFile.Write("    if");
                         }
                         else
