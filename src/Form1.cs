@@ -199,7 +199,7 @@ namespace FontEncoder
                           + Environment.NewLine;
             baseKerning = "const Font_KerningDataType " + baseName + "_FontKerningData[] = " + Environment.NewLine + "{"
                           + Environment.NewLine;
-            for (aux = 0; aux < (0xFFFF + 1); aux++)
+            for (aux = 0; aux < usedIds.Length; aux++)
             {
                 usedIds[aux] = false;
             }
@@ -624,7 +624,7 @@ namespace FontEncoder
             offsetAux2 = 0;
             pixelData = 0;
             // trough the glyph usage array
-            for (aux = 0; aux < (0xFFFF + 1); aux++)
+            for (aux = 0; aux < usedIds.Length; aux++)
             {
                 // is used, just by check the glyph index, only concerns if it is used or not
                 if (usedIds[aux])
